@@ -13,6 +13,7 @@ public class MenuTests
         dialog.OK();
         Assert.Equal((false, 0), (notice.activeSelf, sfx.plays));
         notice.SetActive(true);
+        Application.LoadLevel("Menu - Main");
         dialog.CarMenu();
         Assert.Equal((false, 1, "Menu - CarSelection"), (notice.activeSelf, sfx.plays, Application.loadedLevelName));
     }
