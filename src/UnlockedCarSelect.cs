@@ -7,7 +7,7 @@ public class UnlockedCarSelect : MonoBehaviour {
 
     public GameObject ObjectiveCarUnlockDialog;
 
-    MenuScript ms = new MenuScript();
+    MenuScript menuScript = new MenuScript();
 
     // Use this for initialization
     void Start () {
@@ -29,6 +29,6 @@ public class UnlockedCarSelect : MonoBehaviour {
     public void CarMenu()
     {
         ObjectiveCarUnlockDialog.SetActive(false);
-        ms.ToCarSelection();
+        menuScript.ToCarSelection();
     }
 }

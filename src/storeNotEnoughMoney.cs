@@ -2,7 +2,7 @@ using UnityEngine;
 
 public class storeNotEnoughMoney : MonoBehaviour {
 
-    MenuScript mss = new MenuScript();
+    MenuScript menuScript = new MenuScript();
 
     public GameObject MenuCars, NotEnoughCashDialog, StoreDialog;
 
@@ -28,7 +28,7 @@ public class storeNotEnoughMoney : MonoBehaviour {
 
     public void Ok()
     {
-        mss.PlayButtonSFX();
+        menuScript.PlayButtonSFX();
         MenuCars.SetActive(false);
         StoreDialog.SetActive(false);
     }
@@ -38,7 +38,7 @@ public class storeNotEnoughMoney : MonoBehaviour {
     /// </summary>
     public void MoneyEnoughStore()
     {
-        mss.PlayButtonSFX();
+        menuScript.PlayButtonSFX();
         MenuCars.SetActive(false);
         StoreDialog.SetActive(true);
         NotEnoughCashDialog.SetActive(false);

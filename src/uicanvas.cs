@@ -5,7 +5,7 @@ public class uicanvas : MonoBehaviour {
 
 	public GameObject imageloadingScreen;
 
-    MenuScript mscript = new MenuScript();
+    MenuScript menuScript = new MenuScript();
 	
 	void Start () {
 	}
@@ -15,13 +15,13 @@ public class uicanvas : MonoBehaviour {
 	}
 
 	public void BackToMenu(){
-        mscript.PlayButtonSFX();
+        menuScript.PlayButtonSFX();
         // Scene names must exactly match scenes included in the build.
         Application.LoadLevel ("Menu - Main");
 	}
 
 	public void play(){
-        mscript.PlayButtonSFX();
+        menuScript.PlayButtonSFX();
         imageloadingScreen.SetActive (true);
 		Application.LoadLevel ("Menu - CarSelection");
 	}
@@ -31,7 +31,7 @@ public class uicanvas : MonoBehaviour {
     /// </summary>
     public void NextLevel()
     {
-            mscript.PlayButtonSFX();
+            menuScript.PlayButtonSFX();
             imageloadingScreen.SetActive(true);
             Application.LoadLevel("Menu - CarSelection");
         }
